@@ -18,7 +18,7 @@ import sys
 import threading
 from http.server import BaseHTTPRequestHandler, ThreadingHTTPServer
 
-STATEMENT_TYPE_IDS = {"select": 4096, "with": 4096, "insert": 12544, "update": 12800, "delete": 13056}
+STATEMENT_TYPE_IDS = {"select": 4096, "insert": 12544, "update": 12800, "delete": 13056}
 DDL_STATEMENT_TYPE_ID = 24576
 TOP_N = re.compile(r"^\s*select\s+top\s+(\d+)\s+(.*?)\s*;?\s*$", re.I | re.S)
 
@@ -63,7 +63,7 @@ def run(sql, bindings):
     keyword = sql.split(None, 1)[0].lower() if sql.strip() else ""
     with db_lock:
         cursor = db.execute(to_sqlite(sql), params)
-        if keyword in ("select", "with"):
+        if keyword == "select":
             types = declared_types()
             names = [column[0].upper() for column in cursor.description]
             rows = cursor.fetchall()
@@ -102,8 +102,6 @@ class Handler(BaseHTTPRequestHandler):
         else:
             answer = {"success": True}
         self.answer(answer)
-
-    do_GET = do_POST
 
     def answer(self, answer):
         data = json.dumps(answer).encode()
