@@ -21,15 +21,18 @@ from http.server import BaseHTTPRequestHandler, ThreadingHTTPServer
 STATEMENT_TYPE_IDS = {"select": 4096, "insert": 12544, "update": 12800, "delete": 13056}
 DDL_STATEMENT_TYPE_ID = 24576
 TOP_N = re.compile(r"^\s*select\s+top\s+(\d+)\s+(.*?)\s*;?\s*$", re.I | re.S)
+CURRENT_TIMESTAMP = re.compile(r"\bcurrent_timestamp\b", re.I)
 
 db = sqlite3.connect(":memory:", check_same_thread=False, isolation_level=None)
 db_lock = threading.Lock()
 
 
 def to_sqlite(sql):
-    """Snowflake's `select top N ...` is SQLite's `select ... limit N`."""
+    """Snowflake's `select top N ...` is SQLite's `select ... limit N`, and its current_timestamp
+    keeps the milliseconds that SQLite's drops."""
     top = TOP_N.match(sql)
-    return f"select {top.group(2)} limit {top.group(1)}" if top else sql
+    sql = f"select {top.group(2)} limit {top.group(1)}" if top else sql
+    return CURRENT_TIMESTAMP.sub("(strftime('%Y-%m-%d %H:%M:%f', 'now'))", sql)
 
 
 def declared_types():
@@ -119,7 +122,7 @@ def main():
     port, *sql_files = sys.argv[1:]
     for sql_file in sql_files:
         with open(sql_file) as schema:
-            db.executescript(schema.read())
+            db.executescript(to_sqlite(schema.read()))
     server = ThreadingHTTPServer(("127.0.0.1", int(port)), Handler)
     print(f"Snowflake stand-in listening on http://localhost:{server.server_port}", flush=True)
     server.serve_forever()

@@ -31,6 +31,16 @@ public class UsersControllerTests(ApiFixture api) : IClassFixture<ApiFixture>
 
         Assert.Equal([newer, older], users.Select(u => u.GetProperty("id").GetString()));
         Assert.Equal(new DateTime(2024, 3, 1, 10, 0, 0, 250), users[0].GetProperty("createDate").GetDateTime());
+
+        // CREATE_DATE left to the schema's default, for users made within the same second.
+        api.Execute("delete from APP_USER");
+        api.Execute("insert into APP_USER (ID) values ('made-first')");
+        Thread.Sleep(5);
+        api.Execute("insert into APP_USER (ID) values ('made-next')");
+
+        users = (await _admin.GetFromJsonAsync<JsonElement[]>("api/users"))!;
+
+        Assert.Equal(["made-next", "made-first"], users.Select(u => u.GetProperty("id").GetString()));
     }
 
     [Fact]
