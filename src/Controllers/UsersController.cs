@@ -11,9 +11,9 @@ namespace SnowflakeAPI.Controllers;
 [Authorize(Roles = "admin")]
 [ApiController]
 [Route("api/[controller]")]
-public class UsersController(Microsoft.Extensions.Configuration.IConfiguration configuration) : ControllerBase
+public class UsersController(IConfiguration configuration) : ControllerBase
 {
-    private readonly Microsoft.Extensions.Configuration.IConfiguration _configuration = configuration;
+    private readonly IConfiguration _configuration = configuration;
 
     [HttpGet]
     public IActionResult AllUsers()
@@ -77,7 +77,7 @@ public class UsersController(Microsoft.Extensions.Configuration.IConfiguration c
             using var db = SnowflakeConnection.GetSnowflakeDb();
             var user = await db.QueryFirstOrDefaultAsync<AppUser>(
                 @"select top 1 * from APP_USER where Id = :id",
-                new { id = id });
+                new { id });
             if (user == null)
                 return NotFound();
 
@@ -88,7 +88,7 @@ public class UsersController(Microsoft.Extensions.Configuration.IConfiguration c
             var resetLink = $"{_configuration["RootUrl"]}/PasswordReset/{resetToken}";
             return Ok(new { resetLink });
         }
-        catch (System.Exception ex)
+        catch (Exception ex)
         {
             return StatusCode(500, new { error = ex.ToString(), stackTrace = ex.StackTrace });
         }
